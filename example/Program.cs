@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Bakalarka.Common.Enums;
 using IO.Swagger.Models;
 using Newtonsoft.Json;
@@ -40,8 +39,7 @@ var l7 = new L7ConversationStatisticsListDTOPageQueryResultDTO(new byte[] { 1, 2
 });
 var l7Json = l7.ToJson();
 Console.WriteLine(l7Json);
-var l7Copy = JsonConvert.DeserializeObject<L7ConversationStatisticsListDTOPageQueryResultDTO>(l7Json);
-Console.WriteLine("L7 page items equal: " + l7Copy.Items.SequenceEqual(l7.Items));
+Console.WriteLine("L7 page copy equal: " + (JsonConvert.DeserializeObject<L7ConversationStatisticsListDTOPageQueryResultDTO>(l7Json) == l7));
 
 var pop = new PopClientMessageDTO(Guid.NewGuid(), PopClientMessageDTO.CommandEnum.USEREnum, new List<string> { "alice" }, 1700000002000L);
 var popJson = pop.ToJson();

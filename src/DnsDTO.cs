@@ -337,21 +337,25 @@ namespace IO.Swagger.Models
 				(
 					Questions == other.Questions ||
 					Questions != null &&
+					other.Questions != null &&
 					Questions.SequenceEqual(other.Questions)
 				) && 
 				(
 					Answers == other.Answers ||
 					Answers != null &&
+					other.Answers != null &&
 					Answers.SequenceEqual(other.Answers)
 				) && 
 				(
 					Authorities == other.Authorities ||
 					Authorities != null &&
+					other.Authorities != null &&
 					Authorities.SequenceEqual(other.Authorities)
 				) && 
 				(
 					Additional == other.Additional ||
 					Additional != null &&
+					other.Additional != null &&
 					Additional.SequenceEqual(other.Additional)
 				);
 		}
@@ -382,13 +386,13 @@ namespace IO.Swagger.Models
 				if (Timestamp != null)
 				hashCode = hashCode * 59 + Timestamp.GetHashCode();
 				if (Questions != null)
-				hashCode = hashCode * 59 + Questions.GetHashCode();
+				hashCode = hashCode * 59 + Questions.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
 				if (Answers != null)
-				hashCode = hashCode * 59 + Answers.GetHashCode();
+				hashCode = hashCode * 59 + Answers.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
 				if (Authorities != null)
-				hashCode = hashCode * 59 + Authorities.GetHashCode();
+				hashCode = hashCode * 59 + Authorities.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
 				if (Additional != null)
-				hashCode = hashCode * 59 + Additional.GetHashCode();
+				hashCode = hashCode * 59 + Additional.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
 				return hashCode;
 			}
 		}

@@ -104,11 +104,13 @@ namespace IO.Swagger.Models
 				(
 					PagingState == other.PagingState ||
 					PagingState != null &&
-					PagingState.Equals(other.PagingState)
+					other.PagingState != null &&
+					PagingState.SequenceEqual(other.PagingState)
 				) && 
 				(
 					Items == other.Items ||
 					Items != null &&
+					other.Items != null &&
 					Items.SequenceEqual(other.Items)
 				);
 		}
@@ -125,9 +127,9 @@ namespace IO.Swagger.Models
 				// in as hash * 59 + member.
 				var hashCode = 41;
 				if (PagingState != null)
-				hashCode = hashCode * 59 + PagingState.GetHashCode();
+				hashCode = hashCode * 59 + PagingState.Aggregate(41, (h, b) => h * 59 + b);
 				if (Items != null)
-				hashCode = hashCode * 59 + Items.GetHashCode();
+				hashCode = hashCode * 59 + Items.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
 				return hashCode;
 			}
 		}

@@ -259,9 +259,9 @@ namespace IO.Swagger.Models
             if (ProtocolL4 != null)
                 hashCode = hashCode * 59 + ProtocolL4.GetHashCode();
             if (AToBFlowStatisticsSnapshots != null)
-                hashCode = hashCode * 59 + AToBFlowStatisticsSnapshots.GetHashCode();
+                hashCode = hashCode * 59 + AToBFlowStatisticsSnapshots.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
             if (BToAFlowStatisticsSnapshots != null)
-                hashCode = hashCode * 59 + BToAFlowStatisticsSnapshots.GetHashCode();
+                hashCode = hashCode * 59 + BToAFlowStatisticsSnapshots.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
             return hashCode;
         }
 

@@ -104,7 +104,8 @@ namespace IO.Swagger.Models
                 (
                     PagingState == other.PagingState ||
                     PagingState != null &&
-                    PagingState.Equals(other.PagingState)
+                    other.PagingState != null &&
+                    PagingState.SequenceEqual(other.PagingState)
                 ) && 
                 (
                     Items == other.Items ||
@@ -125,9 +126,9 @@ namespace IO.Swagger.Models
             var hashCode = 41;
             // Suitable nullity checks etc, of course :)
                 if (PagingState != null)
-                hashCode = hashCode * 59 + PagingState.GetHashCode();
+                hashCode = hashCode * 59 + PagingState.Aggregate(41, (h, b) => h * 59 + b);
                 if (Items != null)
-                hashCode = hashCode * 59 + Items.GetHashCode();
+                hashCode = hashCode * 59 + Items.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
             return hashCode;
         }
 

@@ -300,9 +300,9 @@ namespace IO.Swagger.Models
                     if (SessionId != null)
                     hash = hash * 59 + this.SessionId.GetHashCode();
                     if (AToBFlowStatisticsSnapshots != null)
-                    hash = hash * 59 + this.AToBFlowStatisticsSnapshots.GetHashCode();
+                    hash = hash * 59 + this.AToBFlowStatisticsSnapshots.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                     if (BToAFlowStatisticsSnapshots != null)
-                    hash = hash * 59 + this.BToAFlowStatisticsSnapshots.GetHashCode();
+                    hash = hash * 59 + this.BToAFlowStatisticsSnapshots.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                 return hash;
             }
         }

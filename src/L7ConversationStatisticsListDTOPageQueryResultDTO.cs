@@ -98,7 +98,8 @@ namespace IO.Swagger.Models
                 (
                     PagingState == other.PagingState ||
                     PagingState != null &&
-                    PagingState.Equals(other.PagingState)
+                    other.PagingState != null &&
+                    PagingState.SequenceEqual(other.PagingState)
                 ) && 
                 (
                     Items == other.Items ||
@@ -121,9 +122,9 @@ namespace IO.Swagger.Models
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     if (PagingState != null)
-                    hash = hash * 59 + this.PagingState.GetHashCode();
+                    hash = hash * 59 + this.PagingState.Aggregate(41, (h, b) => h * 59 + b);
                     if (Items != null)
-                    hash = hash * 59 + this.Items.GetHashCode();
+                    hash = hash * 59 + this.Items.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                 return hash;
             }
         }

@@ -230,7 +230,7 @@ namespace IO.Swagger.Models
                     if (Command != null)
                     hash = hash * 59 + this.Command.GetHashCode();
                     if (Arguments != null)
-                    hash = hash * 59 + this.Arguments.GetHashCode();
+                    hash = hash * 59 + this.Arguments.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                     if (Timestamp != null)
                     hash = hash * 59 + this.Timestamp.GetHashCode();
                 return hash;

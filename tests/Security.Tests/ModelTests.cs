@@ -35,6 +35,9 @@ namespace Security.Tests
             Assert.Contains("\"replyCode\": \"NameError\"", json);
             Assert.Contains("\"timeToLive\": 300", json);
             Assert.Contains("  TransactionId: 4660\n", copy.ToString());
+            copy.Answers = null;
+            Assert.True(copy != message);
+            Assert.True(message != copy);
         }
 
         [Fact]
@@ -47,6 +50,8 @@ namespace Security.Tests
             Assert.Equal(page.PagingState, copy.PagingState);
             Assert.Equal(page.Items, copy.Items);
             Assert.StartsWith("class DnsDTOPageQueryResultDTO {\n", copy.ToString());
+            copy.Items = null;
+            Assert.True(page != copy);
         }
 
         [Fact]
@@ -60,6 +65,7 @@ namespace Security.Tests
             var json = detail.ToJson();
             var copy = JsonConvert.DeserializeObject<L4ConversationStatisticsDetailDTO>(json);
             Assert.True(copy == detail);
+            Assert.Equal(detail.GetHashCode(), copy.GetHashCode());
             Assert.Contains("\"protocolL3\": \"IPv4\"", json);
             Assert.Contains("\"protocolL4\": \"TCP\"", json);
             Assert.Contains("  ProtocolL4: TCPEnum\n", copy.ToString());
@@ -72,8 +78,7 @@ namespace Security.Tests
             var json = page.ToJson();
             var copy = JsonConvert.DeserializeObject<L4ConversationStatisticsListDTOPageQueryResultDTO>(json);
             Assert.Contains("\"pagingState\": \"CQg=\"", json);
-            Assert.Equal(page.PagingState, copy.PagingState);
-            Assert.Equal(page.Items, copy.Items);
+            Assert.True(copy == page);
         }
 
         [Fact]
@@ -97,8 +102,8 @@ namespace Security.Tests
             var json = page.ToJson();
             var copy = JsonConvert.DeserializeObject<L7ConversationStatisticsListDTOPageQueryResultDTO>(json);
             Assert.Contains("\"pagingState\": \"/w==\"", json);
-            Assert.Equal(page.PagingState, copy.PagingState);
-            Assert.Equal(page.Items, copy.Items);
+            Assert.True(copy == page);
+            Assert.Equal(page.GetHashCode(), copy.GetHashCode());
         }
 
         [Fact]
@@ -108,6 +113,7 @@ namespace Security.Tests
             var json = message.ToJson();
             var copy = JsonConvert.DeserializeObject<PopClientMessageDTO>(json);
             Assert.True(copy == message);
+            Assert.Equal(message.GetHashCode(), copy.GetHashCode());
             Assert.Contains("\"command\": \"NO_COMMAND\"", json);
             Assert.Contains("  Command: NOCOMMANDEnum\n", copy.ToString());
         }
